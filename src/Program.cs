@@ -5,7 +5,7 @@ using Aspose.Words;
 
 namespace TxtToWord
 {
-    class Program
+    public class Program
     {
         public static string Key = "ASPOSE_LICENSE_BASE64_PLACEHOLDER";
 
@@ -35,17 +35,22 @@ namespace TxtToWord
                 apLicense.SetLicense(license);
 
 
-                Aspose.Words.LoadOptions loadOptions = new Aspose.Words.LoadOptions();
-                Aspose.Words.Document doc = new Aspose.Words.Document(inputPath, loadOptions);
+                Save(inputPath, outputFullPath);
+            }
+        }
+
+        public static void Save(string inputPath, string outputFullPath)
+        {
+            Aspose.Words.LoadOptions loadOptions = new Aspose.Words.LoadOptions();
+            Aspose.Words.Document doc = new Aspose.Words.Document(inputPath, loadOptions);
    
-                if (Path.GetExtension(outputFullPath) == ".rtf")
-                {
-                    doc.Save(outputFullPath, SaveFormat.Doc);
-                }
-                else if(Path.GetExtension(outputFullPath) == ".txt")
-                {
-                    doc.Save(outputFullPath, SaveFormat.Docx);
-                }
+            if (Path.GetExtension(outputFullPath) == ".doc")
+            {
+                doc.Save(outputFullPath, SaveFormat.Doc);
+            }
+            else if(Path.GetExtension(outputFullPath) == ".docx")
+            {
+                doc.Save(outputFullPath, SaveFormat.Docx);
             }
         }
     }
