@@ -5,7 +5,7 @@ using Aspose.Words;
 
 namespace TxtToWord
 {
-    public class Program
+    class Program
     {
         public static string Key = "ASPOSE_LICENSE_BASE64_PLACEHOLDER";
 
@@ -13,9 +13,9 @@ namespace TxtToWord
         {
             if (args.Length==2)
             {
-                string inputPath = Path.GetFullPath(args[0].ToLower());
+                string inputPath = Path.GetFullPath(args[0]);
 
-                string outputFullPath = Path.GetFullPath(args[1].ToLower());
+                string outputFullPath = Path.GetFullPath(args[1]);
 
                 if (!File.Exists(inputPath))
                 {
@@ -44,11 +44,11 @@ namespace TxtToWord
             Aspose.Words.LoadOptions loadOptions = new Aspose.Words.LoadOptions();
             Aspose.Words.Document doc = new Aspose.Words.Document(inputPath, loadOptions);
    
-            if (Path.GetExtension(outputFullPath) == ".doc")
+            if (Path.GetExtension(outputFullPath).ToLower() == ".doc")
             {
                 doc.Save(outputFullPath, SaveFormat.Doc);
             }
-            else if(Path.GetExtension(outputFullPath) == ".docx")
+            else if(Path.GetExtension(outputFullPath).ToLower() == ".docx")
             {
                 doc.Save(outputFullPath, SaveFormat.Docx);
             }

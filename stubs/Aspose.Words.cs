@@ -1,5 +1,4 @@
 // Stands in for the paid Aspose.Words; its licence always refuses.
-using System;
 using System.IO;
 using System.Linq;
 using DocumentFormat.OpenXml;
@@ -12,7 +11,7 @@ namespace Aspose.Words
     {
         public void SetLicense(Stream stream)
         {
-            throw new InvalidOperationException();
+            throw new System.InvalidOperationException();
         }
     }
 

@@ -1,6 +1,5 @@
 using System.IO;
 using DocumentFormat.OpenXml.Packaging;
-using TxtToWord;
 using Xunit;
 
 public class ProgramTests
@@ -10,11 +9,11 @@ public class ProgramTests
     {
         string dir = Directory.CreateTempSubdirectory().FullName + "/";
         File.WriteAllLines(dir + "in.txt", new[] { "first", "second" });
-        foreach (string name in new[] { "out.docx", "out.doc", "out.txt" })
+        foreach (string name in new[] { "Out.DOCX", "out.doc", "out.txt" })
         {
-            Program.Save(dir + "in.txt", dir + name);
+            TxtToWord.Program.Save(dir + "in.txt", dir + name);
         }
-        using WordprocessingDocument word = WordprocessingDocument.Open(dir + "out.docx", false);
+        using WordprocessingDocument word = WordprocessingDocument.Open(dir + "Out.DOCX", false);
         Assert.Equal("firstsecond", word.MainDocumentPart.Document.Body.InnerText);
         Assert.True(File.Exists(dir + "out.doc"));
         Assert.False(File.Exists(dir + "out.txt"));
